@@ -1,3 +1,5 @@
+[assembly: Microsoft.Windows.Design.Metadata.ProvideMetadata(typeof(Syncfusion.OlapShared.WPF.VisualStudio.Design.Metadata))]
+
 namespace Syncfusion
 {
     using System.Reflection;
