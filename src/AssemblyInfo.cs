@@ -15,8 +15,8 @@ namespace Syncfusion
             RootNamespace = "Syncfusion.OlapShared.WPF.VisualStudio.Design";
             Assembly = typeof(OlapSharedVSDesignAssembly).Assembly;
             string name = Assembly.FullName;
-            int commaColon = name.IndexOf(",");
-            Name = name.Substring(0, commaColon);
+            int commaIndex = name.IndexOf(",");
+            Name = name.Substring(0, commaIndex);
         }
     }
 
