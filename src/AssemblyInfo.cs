@@ -22,7 +22,8 @@ namespace Syncfusion
 
     internal class AssemblyInfo : OlapSharedVSDesignAssembly
     {
-        public AssemblyInfo()            : base()
+        public AssemblyInfo()
+            : base()
         {
         }
     }
